@@ -20,7 +20,7 @@ namespace RenvoRo.Tests
                 MSP = new ProjectStatisticsModel { IsMSP = true, NumberOfTasks = 9, Currency = "USD" }
             };
 
-            Assert.Equal(new byte[] { 1, 2, 3 }, statistics.File.Data);
+            Assert.Equal(data, statistics.File.Data);
             Assert.Equal("Linux", statistics.Platform.OperatingSystem);
             Assert.False(statistics.PP365.IsMSP);
             Assert.Equal(10, statistics.PP365.NumberOfTasks);
